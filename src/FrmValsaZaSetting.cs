@@ -148,7 +148,7 @@ namespace Obsalin
                     string format = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("悧", 755458191), Module1.SERT("⿄", 1662595053));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] listInit = FilterPhoneInitial.Text.Split(Module1.SERT("ꥣ", 1697163608), StringSplitOptions.None);
+                        string[] listInit = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("ꥣ", 1697163608) }, StringSplitOptions.None);
                         var listFormatPhone = new List<string>();
                         foreach (string init in listInit)
                         {
