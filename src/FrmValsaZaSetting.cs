@@ -122,7 +122,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
 
             LblInterval.Text = t.Interval;
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblSecond1.Text = t.Seconds;
             LblSecond2.Text = t.Seconds;

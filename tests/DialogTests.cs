@@ -141,6 +141,7 @@ namespace Obsalin.Tests
                 Assert.Equal(t.Password, Text(form, "LblPassword"));
                 Assert.Equal(t.IsSaveOnlyHasPhone, Text(form, "IsSaveOnlyHasPhone"));
                 Assert.Equal(t.Interval, Text(form, "LblInterval"));
+                Assert.Equal(t.GetList, Text(form, "LblIntervalList"));
                 Assert.Equal(t.NextPage, Text(form, "LblIntervalNextPage"));
                 Assert.Equal(t.Seconds, Text(form, "LblSecond3"));
                 Assert.Equal(t.FilterBlockedUrls, Text(form, "LblFilterUrls"));
