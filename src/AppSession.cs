@@ -55,7 +55,7 @@ namespace Obsalin
             Cfg = cfg;
             Targets = new List<LeadTarget>();
             Results = new List<Lead>();
-            Logs = new List<Obsalin.Log>();
+            Logs = new List<Log>();
             ListIds = new List<string>();
             ListIdsStr = new List<string>();
             JmlInsert = 0;
